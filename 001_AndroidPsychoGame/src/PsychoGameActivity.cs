@@ -377,11 +377,11 @@ namespace AndroidPsychoGame
 
                     var helpButton = (Button)FindViewById(Resource.Id.RootView_OptionsLayout_Help_HelpButton);
                     helpButton.Typeface = BoldFont;
-                    helpButton.Click += (sender, e) => CreditsClicked();
+                    helpButton.Click += (sender, e) => HelpClicked();
 
                     var creditsButton = (Button)FindViewById(Resource.Id.RootView_OptionsLayout_Help_CreditsButton);
                     creditsButton.Typeface = BoldFont;
-                    creditsButton.Click += (sender, e) => HelpClicked();
+                    creditsButton.Click += (sender, e) => CreditsClicked();
                 }
             );
         }
@@ -790,13 +790,13 @@ namespace AndroidPsychoGame
 
         public void LoadSounds()
         {
-            AddMediaPlayer(Resource.Raw.Start, SoundType.GameStart);
-            AddMediaPlayer(Resource.Raw.Fail, SoundType.GameFail);
-            AddMediaPlayer(Resource.Raw.Success, SoundType.GameSuccess);
-            AddMediaPlayer(Resource.Raw.Click, SoundType.GameClick);
-            AddMediaPlayer(Resource.Raw.Drag, SoundType.GameDrag);
-            AddMediaPlayer(Resource.Raw.Rollover, SoundType.GameRollover);
-            AddMediaPlayer(Resource.Raw.Release, SoundType.GameRelease);
+            AddMediaPlayer(Resource.Raw.game_started, SoundType.GAME_STARTED);
+            AddMediaPlayer(Resource.Raw.game_finished, SoundType.GAME_FINISHED);
+            AddMediaPlayer(Resource.Raw.bid_contest_finished, SoundType.BID_CONTEST_FINISHED);
+            AddMediaPlayer(Resource.Raw.bid_entered2, SoundType.BID_ENTERED);
+            AddMediaPlayer(Resource.Raw.bid_adjusted2, SoundType.BID_ADJUSTED);
+            AddMediaPlayer(Resource.Raw.options, SoundType.OPTIONS_SCREEN);
+            AddMediaPlayer(Resource.Raw.bid_contest_finished_start, SoundType.BID_CONTEST_FINISHED_START);
         }
 
         private void AddMediaPlayer(int soundResourceId, SoundType soundType)

@@ -20,6 +20,9 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f040000
 			public const int blink = 2130968576;
 			
+			// aapt resource value: 0x7f040001
+			public const int blink_animation = 2130968577;
+			
 			private Animation() {
 			}
 		}
@@ -58,6 +61,21 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f060003
 			public const int color_text = 2131099651;
+			
+			// aapt resource value: 0x7f060012
+			public const int empty_stone = 2131099666;
+			
+			// aapt resource value: 0x7f060013
+			public const int normal_stone = 2131099667;
+			
+			// aapt resource value: 0x7f060014
+			public const int player_panel_active_player = 2131099668;
+			
+			// aapt resource value: 0x7f060015
+			public const int player_panel_inactive_player = 2131099669;
+			
+			// aapt resource value: 0x7f060016
+			public const int selected_stone = 2131099670;
 			
 			// aapt resource value: 0x7f060002
 			public const int shadow = 2131099650;
@@ -182,6 +200,9 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f080012
 			public const int stone_width = 2131230738;
 			
+			// aapt resource value: 0x7f08001d
+			public const int stonemargin = 2131230749;
+			
 			// aapt resource value: 0x7f080004
 			public const int text_size = 2131230724;
 			
@@ -197,6 +218,9 @@ namespace AndroidPsychoGame {
 		/// </summary>
 		public class Drawable {
 			
+			// aapt resource value: 0x7f02000f
+			public const int Icon = 2130837519;
+			
 			// aapt resource value: 0x7f020000
 			public const int app_icon = 2130837504;
 			
@@ -209,8 +233,17 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f020003
 			public const int button_background = 2130837507;
 			
+			// aapt resource value: 0x7f020010
+			public const int empty_stone = 2130837520;
+			
+			// aapt resource value: 0x7f020011
+			public const int ic_dialog_alert = 2130837521;
+			
 			// aapt resource value: 0x7f020004
 			public const int icon_button_background = 2130837508;
+			
+			// aapt resource value: 0x7f020012
+			public const int normal_stone = 2130837522;
 			
 			// aapt resource value: 0x7f020005
 			public const int player_panel_background = 2130837509;
@@ -221,6 +254,9 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f020007
 			public const int scoreloop = 2130837511;
 			
+			// aapt resource value: 0x7f020013
+			public const int scores_icon = 2130837523;
+			
 			// aapt resource value: 0x7f020008
 			public const int selectable_bid_color = 2130837512;
 			
@@ -229,6 +265,9 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f02000a
 			public const int selectable_text_color = 2130837514;
+			
+			// aapt resource value: 0x7f020014
+			public const int selected_stone = 2130837524;
 			
 			// aapt resource value: 0x7f02000b
 			public const int stone_empty_background = 2130837515;
@@ -250,6 +289,108 @@ namespace AndroidPsychoGame {
 		///  Id resources
 		/// </summary>
 		public class Id {
+			
+			// aapt resource value: 0x7f0b00cd
+			public const int BackgroundWeb = 2131427533;
+			
+			// aapt resource value: 0x7f0b00ce
+			public const int CreditsTitle = 2131427534;
+			
+			// aapt resource value: 0x7f0b00cf
+			public const int DonateWeb = 2131427535;
+			
+			// aapt resource value: 0x7f0b00d0
+			public const int GraphicTitle = 2131427536;
+			
+			// aapt resource value: 0x7f0b00d1
+			public const int GraphicsWeb = 2131427537;
+			
+			// aapt resource value: 0x7f0b00d2
+			public const int Main = 2131427538;
+			
+			// aapt resource value: 0x7f0b00d3
+			public const int MelbeRioWeb = 2131427539;
+			
+			// aapt resource value: 0x7f0b00d4
+			public const int PaypalWeb = 2131427540;
+			
+			// aapt resource value: 0x7f0b00d5
+			public const int PriceText = 2131427541;
+			
+			// aapt resource value: 0x7f0b00d6
+			public const int RootLayout = 2131427542;
+			
+			// aapt resource value: 0x7f0b00d7
+			public const int RootLayout_AdView = 2131427543;
+			
+			// aapt resource value: 0x7f0b00d8
+			public const int RootLayout_GameLayout = 2131427544;
+			
+			// aapt resource value: 0x7f0b00d9
+			public const int RootLayout_OptionsLayout = 2131427545;
+			
+			// aapt resource value: 0x7f0b00da
+			public const int RootLayout_OptionsLayout_Settings_SoundTextView = 2131427546;
+			
+			// aapt resource value: 0x7f0b00db
+			public const int RootLayout_OptionsLayout_Settings_VibrationsTextView = 2131427547;
+			
+			// aapt resource value: 0x7f0b00dc
+			public const int RootLayout_PlusOneButton = 2131427548;
+			
+			// aapt resource value: 0x7f0b00dd
+			public const int RootView_GameLayout_GoogleGamesFreeLayout_ImageView = 2131427549;
+			
+			// aapt resource value: 0x7f0b00de
+			public const int RootView_GameLayout_GoogleGamesFreeLayout_TextView = 2131427550;
+			
+			// aapt resource value: 0x7f0b00df
+			public const int RootView_GameLayout_LoadingPanel = 2131427551;
+			
+			// aapt resource value: 0x7f0b00e0
+			public const int RootView_GameLayout_OpponentsLayout_HeadlineTextView = 2131427552;
+			
+			// aapt resource value: 0x7f0b00e1
+			public const int RootView_GameLayout_ScoresLayout_HeadlineTextView = 2131427553;
+			
+			// aapt resource value: 0x7f0b00e2
+			public const int RootView_OptionsLayout_Help_CreditsButton = 2131427554;
+			
+			// aapt resource value: 0x7f0b00e3
+			public const int RootView_OptionsLayout_Help_HelpButton = 2131427555;
+			
+			// aapt resource value: 0x7f0b00e4
+			public const int RootView_OptionsLayout_Settings_HeadlineTextView = 2131427556;
+			
+			// aapt resource value: 0x7f0b00e5
+			public const int RootView_OptionsLayout_ShowAchievementsButton = 2131427557;
+			
+			// aapt resource value: 0x7f0b00e6
+			public const int RootView_OptionsLayout_ShowScoresButton = 2131427558;
+			
+			// aapt resource value: 0x7f0b00e7
+			public const int RootView_OptionsLayout_Social_HeadlineTextView = 2131427559;
+			
+			// aapt resource value: 0x7f0b00e8
+			public const int RootView_OptionsLayout_StartButton = 2131427560;
+			
+			// aapt resource value: 0x7f0b00e9
+			public const int SectionText = 2131427561;
+			
+			// aapt resource value: 0x7f0b00ea
+			public const int SoftwareTitle = 2131427562;
+			
+			// aapt resource value: 0x7f0b00eb
+			public const int TextHelp = 2131427563;
+			
+			// aapt resource value: 0x7f0b00ec
+			public const int TextTitle = 2131427564;
+			
+			// aapt resource value: 0x7f0b00ed
+			public const int TwitterWeb = 2131427565;
+			
+			// aapt resource value: 0x7f0b00ee
+			public const int WallyWeb = 2131427566;
 			
 			// aapt resource value: 0x7f0b0008
 			public const int achievement_description = 2131427336;
@@ -365,6 +506,9 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f0b0023
 			public const int internet_refresh_button = 2131427363;
 			
+			// aapt resource value: 0x7f0b00ef
+			public const int inviteFriendsButton = 2131427567;
+			
 			// aapt resource value: 0x7f0b0034
 			public const int like_it_button = 2131427380;
 			
@@ -374,11 +518,23 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f0b0024
 			public const int main_layout = 2131427364;
 			
+			// aapt resource value: 0x7f0b00f0
+			public const int myNameButton = 2131427568;
+			
+			// aapt resource value: 0x7f0b00f1
+			public const int myNameEditText = 2131427569;
+			
+			// aapt resource value: 0x7f0b00f2
+			public const int myNameLabel = 2131427570;
+			
 			// aapt resource value: 0x7f0b0039
 			public const int new_game_button = 2131427385;
 			
 			// aapt resource value: 0x7f0b002b
 			public const int new_game_layout = 2131427371;
+			
+			// aapt resource value: 0x7f0b00f3
+			public const int notifyCheckBox = 2131427571;
 			
 			// aapt resource value: 0x7f0b003c
 			public const int opponent_label_0 = 2131427388;
@@ -409,6 +565,12 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f0b0045
 			public const int opponent_scores_4 = 2131427397;
+			
+			// aapt resource value: 0x7f0b00f4
+			public const int opponentsLabel = 2131427572;
+			
+			// aapt resource value: 0x7f0b00f5
+			public const int opponentsListView = 2131427573;
 			
 			// aapt resource value: 0x7f0b0038
 			public const int opponents_layout = 2131427384;
@@ -812,6 +974,9 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f0b0048
 			public const int player_stones_layout_1 = 2131427400;
 			
+			// aapt resource value: 0x7f0b00f6
+			public const int playersRefreshButton = 2131427574;
+			
 			// aapt resource value: 0x7f0b0037
 			public const int plus_one_button = 2131427383;
 			
@@ -905,6 +1070,9 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f030003
 			public const int Help = 2130903043;
 			
+			// aapt resource value: 0x7f030007
+			public const int internet_connection_view = 2130903047;
+			
 			// aapt resource value: 0x7f030004
 			public const int InternetPlayers = 2130903044;
 			
@@ -913,6 +1081,9 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f030006
 			public const int MainIcon = 2130903046;
+			
+			// aapt resource value: 0x7f030008
+			public const int RootView = 2130903048;
 			
 			private Layout() {
 			}
@@ -953,11 +1124,50 @@ namespace AndroidPsychoGame {
 		/// </summary>
 		public class String {
 			
+			// aapt resource value: 0x7f0900b5
+			public const int APP_MARKET_PRESENTATION_URL = 2131296437;
+			
+			// aapt resource value: 0x7f0900b6
+			public const int ARCHIEVEMENTS_ERROR_ALERT_MESSAGE = 2131296438;
+			
+			// aapt resource value: 0x7f0900b7
+			public const int ARCHIEVEMENTS_ERROR_ALERT_TITLE = 2131296439;
+			
+			// aapt resource value: 0x7f0900b8
+			public const int AWARD_ACHIEVED_ALERT_MESSAGE = 2131296440;
+			
+			// aapt resource value: 0x7f0900b9
+			public const int AWARD_ACHIEVED_ALERT_TITLE = 2131296441;
+			
 			// aapt resource value: 0x7f090004
 			public const int AppMarketUrl = 2131296260;
 			
 			// aapt resource value: 0x7f090005
 			public const int AppName = 2131296261;
+			
+			// aapt resource value: 0x7f0900ba
+			public const int BID_BUTTON = 2131296442;
+			
+			// aapt resource value: 0x7f0900bb
+			public const int BID_MINUS_BUTTON = 2131296443;
+			
+			// aapt resource value: 0x7f0900bc
+			public const int BID_PLUS_BUTTON = 2131296444;
+			
+			// aapt resource value: 0x7f0900bd
+			public const int BLUETOOTH_NOT_AVAILABLE_MESSAGE = 2131296445;
+			
+			// aapt resource value: 0x7f0900be
+			public const int BLUETOOTH_NOT_AVAILABLE_TITLE = 2131296446;
+			
+			// aapt resource value: 0x7f0900bf
+			public const int BackgroundLinkUrl = 2131296447;
+			
+			// aapt resource value: 0x7f0900c0
+			public const int BackgroundSection = 2131296448;
+			
+			// aapt resource value: 0x7f0900c1
+			public const int BackgroundUrl = 2131296449;
 			
 			// aapt resource value: 0x7f090006
 			public const int BidButtonText = 2131296262;
@@ -973,6 +1183,15 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f09000a
 			public const int BluetoothConnectionWithDeviceFailedTitle = 2131296266;
+			
+			// aapt resource value: 0x7f0900c2
+			public const int BluetoothDeviceBonded = 2131296450;
+			
+			// aapt resource value: 0x7f0900c3
+			public const int BluetoothDeviceBonding = 2131296451;
+			
+			// aapt resource value: 0x7f0900c4
+			public const int BluetoothDeviceListDialogTitle = 2131296452;
 			
 			// aapt resource value: 0x7f09000b
 			public const int BluetoothDevicesCancelButton = 2131296267;
@@ -998,8 +1217,14 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f090012
 			public const int BluetoothIsDiscoverable = 2131296274;
 			
+			// aapt resource value: 0x7f0900c5
+			public const int BluetoothNotDiscoverable = 2131296453;
+			
 			// aapt resource value: 0x7f090013
 			public const int BluetoothNotDiscoverableError = 2131296275;
+			
+			// aapt resource value: 0x7f0900c6
+			public const int BluetoothNotEnabled = 2131296454;
 			
 			// aapt resource value: 0x7f090014
 			public const int BluetoothNotEnabledErrorMessage = 2131296276;
@@ -1028,6 +1253,21 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f090050
 			public const int BuyButton = 2131296336;
 			
+			// aapt resource value: 0x7f0900c7
+			public const int CONNECTING_WITH_DEVICE = 2131296455;
+			
+			// aapt resource value: 0x7f0900c8
+			public const int CONNECTION_FAILED_ALERT_MESSAGE = 2131296456;
+			
+			// aapt resource value: 0x7f0900c9
+			public const int CONNECTION_FAILED_ALERT_TITLE = 2131296457;
+			
+			// aapt resource value: 0x7f0900ca
+			public const int CONNECTION_LOST_ALERT_MESSAGE = 2131296458;
+			
+			// aapt resource value: 0x7f0900cb
+			public const int CONNECTION_LOST_ALERT_TITLE = 2131296459;
+			
 			// aapt resource value: 0x7f09001c
 			public const int CodeDesign = 2131296284;
 			
@@ -1045,6 +1285,27 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f090021
 			public const int Credits = 2131296289;
+			
+			// aapt resource value: 0x7f0900cc
+			public const int DenyFromStartDialogTitleText = 2131296460;
+			
+			// aapt resource value: 0x7f0900cd
+			public const int DialogButtonTextOK = 2131296461;
+			
+			// aapt resource value: 0x7f0900ce
+			public const int DiscoverBluetoothDevices = 2131296462;
+			
+			// aapt resource value: 0x7f0900cf
+			public const int DiscoverBluetoothDevicesDiscovering = 2131296463;
+			
+			// aapt resource value: 0x7f0900d0
+			public const int DonateLinkUrl = 2131296464;
+			
+			// aapt resource value: 0x7f0900d1
+			public const int DonateUrl = 2131296465;
+			
+			// aapt resource value: 0x7f0900d2
+			public const int EXIT_APP_ALERT_TITLE = 2131296466;
 			
 			// aapt resource value: 0x7f090022
 			public const int ExitAppCANCEL = 2131296290;
@@ -1064,6 +1325,27 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f090027
 			public const int FullVersionOK = 2131296295;
 			
+			// aapt resource value: 0x7f0900d3
+			public const int GAME_ID = 2131296467;
+			
+			// aapt resource value: 0x7f0900d4
+			public const int GLOBAL_CANCEL_BUTTON = 2131296468;
+			
+			// aapt resource value: 0x7f0900d5
+			public const int GLOBAL_NO_BUTTON = 2131296469;
+			
+			// aapt resource value: 0x7f0900d6
+			public const int GLOBAL_NO_WEB_BROWSER_FOUND = 2131296470;
+			
+			// aapt resource value: 0x7f0900d7
+			public const int GLOBAL_OK_BUTTON = 2131296471;
+			
+			// aapt resource value: 0x7f0900d8
+			public const int GLOBAL_YES_BUTTON = 2131296472;
+			
+			// aapt resource value: 0x7f0900d9
+			public const int GO_TO_GOOGLE_PLAY = 2131296473;
+			
 			// aapt resource value: 0x7f090028
 			public const int GameRulesMessage = 2131296296;
 			
@@ -1075,6 +1357,9 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f09002b
 			public const int GameStoppedByRemoteBluetoothTitle = 2131296299;
+			
+			// aapt resource value: 0x7f0900da
+			public const int Graphic = 2131296474;
 			
 			// aapt resource value: 0x7f09002c
 			public const int Graphics = 2131296300;
@@ -1091,17 +1376,71 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f090030
 			public const int GraphicsCreditsLink2 = 2131296304;
 			
+			// aapt resource value: 0x7f0900db
+			public const int GraphicsLinkUrl = 2131296475;
+			
+			// aapt resource value: 0x7f0900dc
+			public const int GraphicsUrl = 2131296476;
+			
 			// aapt resource value: 0x7f090031
 			public const int HelpBluetoothMessage = 2131296305;
 			
 			// aapt resource value: 0x7f090032
 			public const int HelpBluetoothTitle = 2131296306;
 			
+			// aapt resource value: 0x7f0900dd
+			public const int HelpContent = 2131296477;
+			
+			// aapt resource value: 0x7f0900de
+			public const int HelpTitle = 2131296478;
+			
 			// aapt resource value: 0x7f090033
 			public const int HintContent = 2131296307;
 			
 			// aapt resource value: 0x7f090034
 			public const int HomeVs = 2131296308;
+			
+			// aapt resource value: 0x7f0900df
+			public const int INSTALL_PROBLEM_MESSAGE = 2131296479;
+			
+			// aapt resource value: 0x7f0900e0
+			public const int INSTALL_PROBLEM_TITLE = 2131296480;
+			
+			// aapt resource value: 0x7f0900e1
+			public const int INTERNET_CANNOT_CONNECT_MESSAGE = 2131296481;
+			
+			// aapt resource value: 0x7f0900e2
+			public const int INTERNET_CANNOT_CONNECT_TITLE = 2131296482;
+			
+			// aapt resource value: 0x7f0900e3
+			public const int INTERNET_CONNECTING_PROGRESS_MESSAGE = 2131296483;
+			
+			// aapt resource value: 0x7f0900e4
+			public const int INTERNET_LIMITS_EXCEEDED_ALERT_MESSAGE = 2131296484;
+			
+			// aapt resource value: 0x7f0900e5
+			public const int INTERNET_OPPONENT_REJECTED_GAME_ALERT_MESSAGE = 2131296485;
+			
+			// aapt resource value: 0x7f0900e6
+			public const int INTERNET_OPPONENT_REJECTED_GAME_ALERT_TITLE = 2131296486;
+			
+			// aapt resource value: 0x7f0900e7
+			public const int INTERNET_OPPONENT_STOPED_ALERT_MESSAGE = 2131296487;
+			
+			// aapt resource value: 0x7f0900e8
+			public const int INTERNET_OPPONENT_STOPED_ALERT_TITLE = 2131296488;
+			
+			// aapt resource value: 0x7f0900e9
+			public const int INTERNET_OPTIONS_ALERT_MESSAGE = 2131296489;
+			
+			// aapt resource value: 0x7f0900ea
+			public const int INTERNET_OPTIONS_ALERT_TITLE = 2131296490;
+			
+			// aapt resource value: 0x7f0900eb
+			public const int INTERNET_PLAY_AGAIN_MESSAGE = 2131296491;
+			
+			// aapt resource value: 0x7f0900ec
+			public const int INTERNET_QUOTA_EXCEEDED = 2131296492;
 			
 			// aapt resource value: 0x7f09006a
 			public const int InternetConnectionNotAvailableMessage = 2131296362;
@@ -1121,14 +1460,62 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f090038
 			public const int LikeItTitle = 2131296312;
 			
+			// aapt resource value: 0x7f0900ed
+			public const int MakeDeviceDiscoverable = 2131296493;
+			
 			// aapt resource value: 0x7f090069
 			public const int ManageSpaceActivityLabel = 2131296361;
+			
+			// aapt resource value: 0x7f0900ee
+			public const int MarketUri = 2131296494;
+			
+			// aapt resource value: 0x7f0900ef
+			public const int MelbeRio = 2131296495;
+			
+			// aapt resource value: 0x7f0900f0
+			public const int MelbeRioLinkUrl = 2131296496;
+			
+			// aapt resource value: 0x7f0900f1
+			public const int MelbeRioUrl = 2131296497;
 			
 			// aapt resource value: 0x7f090039
 			public const int NewGameButton = 2131296313;
 			
+			// aapt resource value: 0x7f0900f2
+			public const int NoMarket = 2131296498;
+			
 			// aapt resource value: 0x7f09006c
 			public const int OKButton = 2131296364;
+			
+			// aapt resource value: 0x7f0900f3
+			public const int OPPONENTS_HEADLINE_FREE = 2131296499;
+			
+			// aapt resource value: 0x7f0900f4
+			public const int OPPONENT_STOPED_GAME_MESSAGE = 2131296500;
+			
+			// aapt resource value: 0x7f0900f5
+			public const int OPPONENT_STOPED_GAME_TITLE = 2131296501;
+			
+			// aapt resource value: 0x7f0900f6
+			public const int PLAY_AGAIN_MESSAGE = 2131296502;
+			
+			// aapt resource value: 0x7f0900f7
+			public const int PLAY_AGAIN_QUESTION = 2131296503;
+			
+			// aapt resource value: 0x7f0900f8
+			public const int PLAY_AGAIN_VIA_BLUETOOTH_NEW_OPPONENT_BUTTON = 2131296504;
+			
+			// aapt resource value: 0x7f0900f9
+			public const int PLAY_AGAIN_VIA_BLUETOOTH_PLAY_AGAIN_BUTTON = 2131296505;
+			
+			// aapt resource value: 0x7f0900fa
+			public const int PackageName = 2131296506;
+			
+			// aapt resource value: 0x7f0900fb
+			public const int PaypalLinkUrl = 2131296507;
+			
+			// aapt resource value: 0x7f0900fc
+			public const int PaypalUrl = 2131296508;
 			
 			// aapt resource value: 0x7f09003a
 			public const int PlayAgainCANCEL = 2131296314;
@@ -1151,6 +1538,9 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f090040
 			public const int PlayerNameBILLY = 2131296320;
 			
+			// aapt resource value: 0x7f0900fd
+			public const int PlayerNameBLUETOOTH_HOME = 2131296509;
+			
 			// aapt resource value: 0x7f090041
 			public const int PlayerNameGUEST_BLUETOOTH = 2131296321;
 			
@@ -1163,11 +1553,23 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f090044
 			public const int PlayerNameHOME = 2131296324;
 			
+			// aapt resource value: 0x7f0900fe
+			public const int PlayerNameINTERNET_OPPONENT = 2131296510;
+			
+			// aapt resource value: 0x7f0900ff
+			public const int PlayerNameLOCAL_FRIEND_HOME = 2131296511;
+			
+			// aapt resource value: 0x7f090100
+			public const int PlayerNameLOCAL_HOME = 2131296512;
+			
 			// aapt resource value: 0x7f090045
 			public const int PlayerNamePOLITICIAN = 2131296325;
 			
 			// aapt resource value: 0x7f090046
 			public const int PlayerPresentationNameBILLY = 2131296326;
+			
+			// aapt resource value: 0x7f090101
+			public const int PlayerPresentationNameBLUETOOTH_HOME = 2131296513;
 			
 			// aapt resource value: 0x7f090047
 			public const int PlayerPresentationNameGUEST_BLUETOOTH = 2131296327;
@@ -1181,6 +1583,15 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f09004a
 			public const int PlayerPresentationNameHOME = 2131296330;
 			
+			// aapt resource value: 0x7f090102
+			public const int PlayerPresentationNameINTERNET_OPPONENT = 2131296514;
+			
+			// aapt resource value: 0x7f090103
+			public const int PlayerPresentationNameLOCAL_FRIEND_HOME = 2131296515;
+			
+			// aapt resource value: 0x7f090104
+			public const int PlayerPresentationNameLOCAL_HOME = 2131296516;
+			
 			// aapt resource value: 0x7f09004b
 			public const int PlayerPresentationNamePOLITICIAN = 2131296331;
 			
@@ -1192,6 +1603,27 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f09004e
 			public const int PlayerStatusTHINKING = 2131296334;
+			
+			// aapt resource value: 0x7f090105
+			public const int Price = 2131296517;
+			
+			// aapt resource value: 0x7f090106
+			public const int RAN_OUT_OF_GAMES_WITH_ALERT_MESSAGE = 2131296518;
+			
+			// aapt resource value: 0x7f090107
+			public const int RAN_OUT_OF_GAMES_WITH_ALERT_TITLE = 2131296519;
+			
+			// aapt resource value: 0x7f090108
+			public const int RESET_SCORES_ALERT_MESSAGE = 2131296520;
+			
+			// aapt resource value: 0x7f090109
+			public const int RESET_SCORES_ALERT_TITLE = 2131296521;
+			
+			// aapt resource value: 0x7f09010a
+			public const int RESET_SCORES_SHOW_ALERT_CANCEL_BUTTON = 2131296522;
+			
+			// aapt resource value: 0x7f09010b
+			public const int RESET_SCORES_SHOW_ALERT_OK_BUTTON = 2131296523;
 			
 			// aapt resource value: 0x7f090068
 			public const int RanOutOfGamesMessage = 2131296360;
@@ -1216,6 +1648,42 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f090055
 			public const int Rules = 2131296341;
+			
+			// aapt resource value: 0x7f09010c
+			public const int SCORES_HEADLINE = 2131296524;
+			
+			// aapt resource value: 0x7f09010d
+			public const int SETTINGS_HEADLINE = 2131296525;
+			
+			// aapt resource value: 0x7f09010e
+			public const int SHARE_APP_BY_SENDING_MESSAGE = 2131296526;
+			
+			// aapt resource value: 0x7f09010f
+			public const int SHARE_APP_BY_SENDING_SUBJECT = 2131296527;
+			
+			// aapt resource value: 0x7f090110
+			public const int SHARE_INVITE_MESSAGE = 2131296528;
+			
+			// aapt resource value: 0x7f090111
+			public const int SHARE_INVITE_SUBJECT = 2131296529;
+			
+			// aapt resource value: 0x7f090112
+			public const int SHOW_ACHIEVEMENTS_BUTTON = 2131296530;
+			
+			// aapt resource value: 0x7f090113
+			public const int SHOW_SCORES_BUTTON = 2131296531;
+			
+			// aapt resource value: 0x7f090114
+			public const int SOCIAL_HEADLINE = 2131296532;
+			
+			// aapt resource value: 0x7f090115
+			public const int SOUND_MENU_BUTTON = 2131296533;
+			
+			// aapt resource value: 0x7f090116
+			public const int START_GAME_BUTTON = 2131296534;
+			
+			// aapt resource value: 0x7f090117
+			public const int STOP_GAME_TITLE = 2131296535;
 			
 			// aapt resource value: 0x7f090056
 			public const int Scores = 2131296342;
@@ -1265,8 +1733,35 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f090065
 			public const int Title = 2131296357;
 			
+			// aapt resource value: 0x7f090118
+			public const int TwitterLinkUrl = 2131296536;
+			
+			// aapt resource value: 0x7f090119
+			public const int TwitterUrl = 2131296537;
+			
+			// aapt resource value: 0x7f09011a
+			public const int VIBRATIONS_MENU_BUTTON = 2131296538;
+			
 			// aapt resource value: 0x7f090066
 			public const int VibrationsSettings = 2131296358;
+			
+			// aapt resource value: 0x7f09011b
+			public const int WAITING_FOR_INTERNET_OPPONENT_PROGRESSDIALOG_MESSAGE = 2131296539;
+			
+			// aapt resource value: 0x7f09011c
+			public const int WAITING_FOR_INTERNET_OPPONENT_PROGRESSDIALOG_TITLE = 2131296540;
+			
+			// aapt resource value: 0x7f09011d
+			public const int WAITING_FOR_OPPONENT_PROGRESSDIALOG_MESSAGE = 2131296541;
+			
+			// aapt resource value: 0x7f09011e
+			public const int WAITING_FOR_OPPONENT_PROGRESSDIALOG_TITLE = 2131296542;
+			
+			// aapt resource value: 0x7f09011f
+			public const int WallyLinkUrl = 2131296543;
+			
+			// aapt resource value: 0x7f090120
+			public const int WallyUrl = 2131296544;
 			
 			// aapt resource value: 0x7f090097
 			public const int achievement_achieved = 2131296407;
@@ -1313,11 +1808,20 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f09006d
 			public const int cancel_button = 2131296365;
 			
+			// aapt resource value: 0x7f090121
+			public const int connecting_progress_text = 2131296545;
+			
 			// aapt resource value: 0x7f090001
 			public const int credits = 2131296257;
 			
 			// aapt resource value: 0x7f090002
 			public const int credits_title = 2131296258;
+			
+			// aapt resource value: 0x7f090122
+			public const int generic_cancel = 2131296546;
+			
+			// aapt resource value: 0x7f090123
+			public const int generic_ok = 2131296547;
 			
 			// aapt resource value: 0x7f090003
 			public const int help = 2131296259;
@@ -1327,6 +1831,18 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f090083
 			public const int install_problem_title = 2131296387;
+			
+			// aapt resource value: 0x7f090124
+			public const int internet_ask_play_message = 2131296548;
+			
+			// aapt resource value: 0x7f090125
+			public const int internet_ask_play_no = 2131296549;
+			
+			// aapt resource value: 0x7f090126
+			public const int internet_ask_play_title = 2131296550;
+			
+			// aapt resource value: 0x7f090127
+			public const int internet_ask_play_yes = 2131296551;
 			
 			// aapt resource value: 0x7f090075
 			public const int internet_connecting = 2131296373;
@@ -1342,6 +1858,12 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f09007f
 			public const int internet_connection_with_opponent_failed_title = 2131296383;
+			
+			// aapt resource value: 0x7f090128
+			public const int internet_failed_message = 2131296552;
+			
+			// aapt resource value: 0x7f090129
+			public const int internet_failed_title = 2131296553;
 			
 			// aapt resource value: 0x7f090073
 			public const int internet_invite_button = 2131296371;
@@ -1442,6 +1964,18 @@ namespace AndroidPsychoGame {
 			// aapt resource value: 0x7f09007d
 			public const int internet_waiting_for_opponent_title = 2131296381;
 			
+			// aapt resource value: 0x7f09012a
+			public const int name_changed_message = 2131296554;
+			
+			// aapt resource value: 0x7f09012b
+			public const int name_changed_title = 2131296555;
+			
+			// aapt resource value: 0x7f09012c
+			public const int name_taken_message = 2131296556;
+			
+			// aapt resource value: 0x7f09012d
+			public const int name_taken_title = 2131296557;
+			
 			// aapt resource value: 0x7f0900b0
 			public const int net_torvedor_psychologicfree_fallingstone_description = 2131296432;
 			
@@ -1495,6 +2029,21 @@ namespace AndroidPsychoGame {
 			
 			// aapt resource value: 0x7f0900a7
 			public const int net_torvedor_psychologicfree_stonewarrior_title = 2131296423;
+			
+			// aapt resource value: 0x7f09012e
+			public const int notify_message_message = 2131296558;
+			
+			// aapt resource value: 0x7f09012f
+			public const int notify_message_title = 2131296559;
+			
+			// aapt resource value: 0x7f090130
+			public const int online_opponents_label = 2131296560;
+			
+			// aapt resource value: 0x7f090131
+			public const int online_opponents_label_empty = 2131296561;
+			
+			// aapt resource value: 0x7f090132
+			public const int random_player_name_prefix = 2131296562;
 			
 			private String() {
 			}

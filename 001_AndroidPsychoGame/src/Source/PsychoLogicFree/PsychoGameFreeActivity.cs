@@ -10,7 +10,7 @@ using Android.Graphics;
 using System.Timers;
 using Android.Graphics.Drawables;
 using PsychoGameModel;
-using Scoreloop.CoreSDK;
+using Com.Pridavex.Client.Android.Core;
 using Android.Text.Format;
 using PushSharp.Client;
 using Android.Media;
@@ -298,7 +298,7 @@ namespace AndroidPsychoGame
             private int CalculateStoneIndex(float y)
             {
                 float height = (float)layout.Height / layout.StonesCount;
-                return layout.StonesCount - 1 - (int)Math.Min(Math.Floor(y / height), layout.StonesCount);
+                return layout.StonesCount - 1 - (int)Math.Min(Math.Floor(y / height), layout.StonesCount - 1);
             }
 
             public override bool OnDown(MotionEvent e)

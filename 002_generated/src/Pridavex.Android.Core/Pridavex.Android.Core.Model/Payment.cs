@@ -3,7 +3,7 @@ namespace Com.Pridavex.Client.Android.Core.Model {
 	using System;
 
 
-	using Android.Runtime;
+	using global::Android.Runtime;
 
 	/// <c>com.pridavex.client.android.core.model.Payment</c>
 	/// <summary>

@@ -25,7 +25,7 @@ namespace Com.Pridavex.Client.Android.Core.Model {
 		{
 		}
 		[Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
-		public unsafe SharedPreferencesAchievementsStore (Android.Content.Context p0, string p1)
+		public unsafe SharedPreferencesAchievementsStore (global::Android.Content.Context p0, string p1)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -1,0 +1,43 @@
+using System;
+using Android.Content;
+using PushSharp.Client;
+
+namespace AndroidPsychoGame
+{
+	/// <summary>
+	/// Receives the game's push registrations (GCM, through PushSharp) and hands them to PushHandlerService.
+	/// </summary>
+	public class PushHandlerBroadcastReceiver : PushHandlerBroadcastReceiverBase<PushHandlerService>
+	{
+		// the game's Google project, which the game server sends its notifications from
+		public static string[] SENDER_IDS = new string[] { "psychologic-game-server" };
+	}
+
+	/// <summary>
+	/// Tells the game (PsychoGameActivity.Receiver) about push registrations with the "GCMNotification" broadcast.
+	/// </summary>
+	public class PushHandlerService : PushHandlerServiceBase
+	{
+		public PushHandlerService() : base(PushHandlerBroadcastReceiver.SENDER_IDS)
+		{
+		}
+
+		protected override void OnRegistered(Context context, string registrationId)
+		{
+			SendNotification(context, "GCMNotificationTypeRegister", registrationId);
+		}
+
+		protected override void OnUnRegistered(Context context, string registrationId)
+		{
+			SendNotification(context, "GCMNotificationTypeUnregister", registrationId);
+		}
+
+		private static void SendNotification(Context context, string type, string data)
+		{
+			var intent = new Intent("GCMNotification");
+			intent.PutExtra("GCMNotificationType", type);
+			intent.PutExtra("GCMNotificationData", data);
+			context.SendBroadcast(intent);
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Pridavex.Client.Android.Core.Controller {
+
+	[global::Android.Runtime.Register ("com/pridavex/client/android/core/controller/RequestController", DoNotGenerateAcw=true)]
+	public abstract class RequestController : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/pridavex/client/android/core/controller/RequestController", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (RequestController); }
+		}
+
+		protected RequestController (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+	}
+}
