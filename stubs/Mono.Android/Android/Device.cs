@@ -139,7 +139,7 @@ namespace Android.Runtime
 				return attribute != null && attribute.MainLauncher;
 			});
 			App = app;
-			AppDirectory = Path.GetDirectoryName (app.Location);
+			AppDirectory = Path.GetDirectoryName (new Uri (app.CodeBase).LocalPath);
 			ResourceClass = app.GetType (launcher.Namespace + ".Resource");
 			var manifest = XDocument.Load (Path.Combine (AppDirectory, "AndroidManifest.xml")).Root;
 			PackageName = (string) manifest.Attribute ("package");
