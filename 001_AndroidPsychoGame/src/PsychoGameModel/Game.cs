@@ -30,6 +30,7 @@ namespace PsychoGameModel
 		private readonly ManualResetEvent stopped = new ManualResetEvent(false);
 		private readonly Random random = new Random();
 		private List<Player> lastBidContestWinningPlayers = new List<Player>();
+		private readonly Dictionary<Player, int> lastBids = new Dictionary<Player, int>();
 		private bool started;
 		private bool setFinished;
 		private bool finished;
@@ -194,6 +195,18 @@ namespace PsychoGameModel
 				thread.Join();
 		}
 
+		/// <summary>
+		/// What the player bid in the last contest, or null before the first one (the view animates LastBidContestBids down).
+		/// </summary>
+		internal int? LastBidOf(Player player)
+		{
+			lock (sync)
+			{
+				int bid;
+				return lastBids.TryGetValue(player, out bid) ? bid : (int?)null;
+			}
+		}
+
 		internal void OnPlayerAdjustedBid(Player player)
 		{
 			Raise(PlayerAdjustedBid, player);
@@ -228,6 +241,7 @@ namespace PsychoGameModel
 			foreach (var player in players)
 			{
 				LastBidContestBids.SetForPlayer(player, player.Bid.Sum);
+				lastBids[player] = player.Bid.Sum;
 				LastBidContestStakes.SetForPlayer(player, player.StakeSum);
 				player.StakeSum -= player.Bid.Sum;
 			}

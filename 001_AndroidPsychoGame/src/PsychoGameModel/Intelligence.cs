@@ -28,8 +28,8 @@ namespace PsychoGameModel
 			int bid;
 			if (player.Type == PlayerType.POLITICIAN)
 			{
-				var opponentLastBid = game.LastBidContestBids == null || opponent == null ? 4 : game.LastBidContestBids.GetForPlayer(opponent).Sum;
-				bid = Math.Min(opponentLastBid + 1, player.StakeSum / 2);
+				var opponentLastBid = opponent == null ? null : game.LastBidOf(opponent);
+				bid = Math.Min((opponentLastBid ?? 4) + 1, player.StakeSum / 2);
 			}
 			else
 			{
