@@ -171,8 +171,9 @@ namespace AndroidPsychoGame
 					serverSocket.Close();
 				serverSocket = null;
 			}
-			new Thread(() => Read(connected)) { IsBackground = true }.Start();
+			// The peer's messages are read once this side has handled the connection (the controller creates its game then).
 			SetState(BluetoothCommunicatorState.CONNECTED);
+			new Thread(() => Read(connected)) { IsBackground = true }.Start();
 		}
 
 		private void Read(BluetoothSocket connected)
