@@ -291,6 +291,7 @@ namespace GameServer
 				case "ReadMessage":
 					return players.ReadMessage(id);
 				case "NotifyMe":
+					who = Arg(call, "gcmRegistrationId") ?? "-";
 					return players.NotifyMe(Arg(call, "gcmRegistrationId"));
 				case "DoNotNotifyMe":
 					who = Arg(call, "gcmRegistrationId") ?? "-";

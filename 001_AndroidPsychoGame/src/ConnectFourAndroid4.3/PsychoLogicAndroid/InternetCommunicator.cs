@@ -64,11 +64,11 @@ namespace AndroidPsychoGame
 		private void HandleDispatcherOpponentDisconnected(string opponentName)
 		{
 			connected = false;
-			this.opponentName = "";
 			readMessageHandler.Reset();
 			mainActivity.HideWaitingForInternetOpponentProgressDialog();
 			FinishConnectionActivity();
 			PsychoGameActivity.Controller.HandleInternetOpponentDisconnected();
+			this.opponentName = "";
 		}
 
 		private void HandleDispatcherOpponentConnected(string opponentName)
