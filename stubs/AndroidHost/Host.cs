@@ -32,20 +32,22 @@ namespace AndroidHost
 						return false;
 					}
 				});
-			Run (app, Console.In, Console.Out);
-			Console.Out.Flush ();
-			Environment.Exit (0);
+			// When the app ended its process, its threads end with it; when the person left it, they finish their work.
+			if (Run (app, Console.In, Console.Out))
+				Environment.Exit (0);
 			return 0;
 		}
 
-		// The command loop: returns when the app's process ends, on `quit`, or at the end of the input.
-		public static void Run (Assembly app, TextReader input, TextWriter output)
+		// The command loop: returns when the app's process ends (true), on `quit` or at the end of the input
+		// (false: the person left the app, whose activities are stopped and destroyed).
+		public static bool Run (Assembly app, TextReader input, TextWriter output)
 		{
 			var launcher = Device.Boot (app);
 			Device.StartActivity (null, launcher, new Intent (null, launcher), -1);
 			Looper.WaitIdle ();
 			Print (output);
 			string line;
+			var left = false;
 			while (!Device.Killed && (line = input.ReadLine ()) != null) {
 				line = line.Trim ();
 				if (line.Length == 0)
@@ -53,6 +55,7 @@ namespace AndroidHost
 				output.WriteLine ("> " + line);
 				if (line == "quit") {
 					Device.Leave ();
+					left = true;
 					break;
 				}
 				string error = null;
@@ -66,11 +69,14 @@ namespace AndroidHost
 				Looper.WaitIdle ();
 				Print (output);
 			}
-			if (!Device.Killed)
+			if (!Device.Killed) {
 				Device.Leave ();
+				left = true;
+			}
 			foreach (var e in Device.TakeEvents ())
 				output.WriteLine (e);
 			output.Flush ();
+			return !left;
 		}
 
 		static string Execute (string line)

@@ -7,7 +7,7 @@ static class HostRunner
 	static void Main()
 	{
 		Android.Content.PM.PackageManager.Installer = "com.android.vending";
-		AndroidHost.Host.Run(typeof(AndroidPsychoGame.PsychoGameActivity).Assembly, Console.In, Console.Out);
-		Environment.Exit(0);
+		if (AndroidHost.Host.Run(typeof(AndroidPsychoGame.PsychoGameActivity).Assembly, Console.In, Console.Out))
+			Environment.Exit(0);
 	}
 }
