@@ -195,7 +195,7 @@ namespace AndroidHost
 		{
 			var lines = new List<string> ();
 			foreach (var activity in Device.Visible) {
-				lines.Add ("--- " + activity.GetType ().Name + " \"" + Text (activity.Label) + "\"");
+				lines.Add ("--- " + activity.GetType ().Name + " \"" + AppResources.Text (activity.Label) + "\"");
 				if (activity.ContentView != null)
 					Describe (activity.ContentView, lines);
 				List<Dialog> dialogs;
@@ -277,11 +277,6 @@ namespace AndroidHost
 					+ (button.Value.Enabled ? "" : " disabled"));
 			if (alert.ListView != null && alert.ListView.Adapter != null)
 				DescribeItems (alert.ListView, lines);
-		}
-
-		static string Text (string value)
-		{
-			return value != null && value.StartsWith ("@string/") ? AppResources.Text (value) : value;
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace PsychoGame.Tests
@@ -13,12 +14,12 @@ namespace PsychoGame.Tests
 
 		static bool CanBid(string screen, int panel)
 		{
-			return screen.Contains("player_bid_button_" + panel + " Button \"Bid\"\r") || screen.Contains("player_bid_button_" + panel + " Button \"Bid\"\n");
+			return Regex.IsMatch(screen, "^player_bid_button_" + panel + " Button \"Bid\"\r?$", RegexOptions.Multiline);
 		}
 
 		static bool Over(string screen)
 		{
-			return System.Text.RegularExpressions.Regex.IsMatch(screen, "player_label_[01] TextView \"[^\"]*\" blinking") || screen.Contains("dialog title=");
+			return Regex.IsMatch(screen, "player_label_[01] TextView \"[^\"]*\" blinking") || screen.Contains("dialog title=");
 		}
 
 		static void Bid(HostSession host, int panel, int bid)

@@ -19,7 +19,7 @@ namespace PsychoGame.Tests
 			using (var server = new GameServerProcess())
 			using (var host = StartApp("Alice"))
 			{
-				var bob = NewClient();
+				var bob = new gs50s();
 				var bobId = Register(bob, "Bob");
 				host.Do("tap RootView_OptionsLayout_StartButton");
 				host.WaitFor(s => s.Contains("item 0: \"Bob\""));
@@ -74,7 +74,7 @@ namespace PsychoGame.Tests
 			using (var server = new GameServerProcess())
 			using (var host = StartApp("Bob"))
 			{
-				Register(NewClient(), "Bob");
+				Register(new gs50s(), "Bob");
 				host.Do("tap RootView_OptionsLayout_StartButton");
 				host.WaitFor(s => s.Contains("dialog title=\"Name taken\""));
 				server.WaitForLog("Register_4_10 Bob -> NameInUse");
@@ -87,7 +87,7 @@ namespace PsychoGame.Tests
 			using (var server = new GameServerProcess())
 			using (var host = StartApp("Alice"))
 			{
-				Register(NewClient(), "Bob");
+				Register(new gs50s(), "Bob");
 				host.Do("tap RootView_OptionsLayout_StartButton");
 				host.WaitFor(s => s.Contains("item 0: \"Bob\""));
 				host.Do("type myNameEditText Bob");
@@ -103,7 +103,7 @@ namespace PsychoGame.Tests
 			using (var server = new GameServerProcess())
 			using (var host = StartApp("Alice"))
 			{
-				var bob = NewClient();
+				var bob = new gs50s();
 				var bobId = Register(bob, "Bob");
 				host.Do("tap RootView_OptionsLayout_StartButton");
 				host.WaitFor(s => s.Contains("item 0: \"Bob\""));
@@ -156,12 +156,6 @@ namespace PsychoGame.Tests
 			File.WriteAllText(Path.Combine(data, "shared_prefs", "PsychoLogic.xml"), "<map><int name=\"SelectedOpponentIndex\" value=\"4\" />"
 				+ "<boolean name=\"SoundOn\" value=\"false\" /><string name=\"InternetPlayerName\">" + playerName + "</string></map>");
 			return new HostSession(dataDirectory: data);
-		}
-
-		// The app's own SOAP client.
-		static gs50s NewClient()
-		{
-			return new gs50s();
 		}
 
 		static string Register(gs50s server, string name)

@@ -163,9 +163,9 @@ namespace PsychoGameModel
 				newSet = setFinished;
 				setFinished = false;
 				contestPlayers = players.ToList();
-				foreach (var player in contestPlayers)
+				if (newSet)
 				{
-					if (newSet)
+					foreach (var player in contestPlayers)
 					{
 						player.StakeSum = StonesPerSet;
 						player.SetPoints = 0;

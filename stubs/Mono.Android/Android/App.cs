@@ -55,19 +55,19 @@ namespace Android.App
 
 		public bool IsFinishing { get; private set; }
 
+		ActivityAttribute Declared {
+			get { return (ActivityAttribute) Attribute.GetCustomAttribute (GetType (), typeof (ActivityAttribute)) ?? new ActivityAttribute (); }
+		}
+
 		internal bool IsSeeThrough {
 			get {
-				var attribute = (ActivityAttribute) Attribute.GetCustomAttribute (GetType (), typeof (ActivityAttribute));
-				var theme = attribute == null ? null : attribute.Theme;
+				var theme = Declared.Theme;
 				return theme != null && (theme.Contains ("Dialog") || theme.Contains ("Translucent"));
 			}
 		}
 
 		internal string Label {
-			get {
-				var attribute = (ActivityAttribute) Attribute.GetCustomAttribute (GetType (), typeof (ActivityAttribute));
-				return attribute == null ? GetType ().Name : attribute.Label;
-			}
+			get { return Declared.Label ?? GetType ().Name; }
 		}
 
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
@@ -369,7 +369,7 @@ namespace Android.App
 				return this;
 			}
 
-			static Action<IDialogInterface, int> Wrap (EventHandler<DialogClickEventArgs> handler)
+			internal static Action<IDialogInterface, int> Wrap (EventHandler<DialogClickEventArgs> handler)
 			{
 				return (d, which) => handler (d, new DialogClickEventArgs (which));
 			}
@@ -392,12 +392,12 @@ namespace Android.App
 
 		public void SetButton (string text, EventHandler<DialogClickEventArgs> handler)
 		{
-			SetButton ((int) DialogButtonType.Positive, text, (d, which) => handler (d, new DialogClickEventArgs (which)));
+			SetButton ((int) DialogButtonType.Positive, text, Builder.Wrap (handler));
 		}
 
 		public void SetButton2 (string text, EventHandler<DialogClickEventArgs> handler)
 		{
-			SetButton ((int) DialogButtonType.Negative, text, (d, which) => handler (d, new DialogClickEventArgs (which)));
+			SetButton ((int) DialogButtonType.Negative, text, Builder.Wrap (handler));
 		}
 	}
 

@@ -18,6 +18,7 @@ namespace Android.Runtime
 	internal static class Looper
 	{
 		static BlockingCollection<Action> queue;
+		static readonly HashSet<Timer> timers = new HashSet<Timer> ();
 		static Thread thread;
 		static int pending;
 
@@ -55,10 +56,16 @@ namespace Android.Runtime
 		internal static void PostDelayed (Action action, int milliseconds)
 		{
 			Interlocked.Increment (ref pending);
-			new Timer (state => {
+			Timer timer = null;
+			timer = new Timer (state => {
+				lock (timers)
+					timers.Remove (timer);
 				Post (action);
 				Interlocked.Decrement (ref pending);
-			}, null, milliseconds, Timeout.Infinite);
+			});
+			lock (timers)
+				timers.Add (timer);
+			timer.Change (milliseconds, Timeout.Infinite);
 		}
 
 		// Runs the action on the UI thread and waits for it.

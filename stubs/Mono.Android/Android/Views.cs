@@ -294,8 +294,9 @@ namespace Android.Views
 		{
 			if (!name.Contains ('.'))
 				return typeof (View).Assembly.GetType ("Android.Widget." + name) ?? typeof (View).Assembly.GetType ("Android.Views." + name);
-			var csharpName = string.Join (".", name.Split ('.').Select ((part, i) =>
-				i == name.Split ('.').Length - 1 ? part : char.ToUpperInvariant (part [0]) + part.Substring (1)));
+			var parts = name.Split ('.');
+			var csharpName = string.Join (".", parts.Select ((part, i) =>
+				i == parts.Length - 1 ? part : char.ToUpperInvariant (part [0]) + part.Substring (1)));
 			return AppDomain.CurrentDomain.GetAssemblies ()
 				.Select (a => a.GetType (name) ?? a.GetType (csharpName))
 				.First (t => t != null);

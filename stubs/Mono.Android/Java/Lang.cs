@@ -13,7 +13,7 @@ namespace Java.Lang
 
 		public Object ()
 		{
-			SetHandle (JNIEnv.NewHandle (JNIEnv.FindClass (JNIEnv.JavaNameOf (GetType ()))), JniHandleOwnership.TransferLocalRef);
+			SetHandle (JNIEnv.NewObjectFor (GetType ()), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
@@ -109,12 +109,12 @@ namespace Java.Lang
 
 		public Throwable ()
 		{
-			SetHandle (JNIEnv.NewHandle (JNIEnv.FindClass (JNIEnv.JavaNameOf (GetType ()))), JniHandleOwnership.TransferLocalRef);
+			SetHandle (JNIEnv.NewObjectFor (GetType ()), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Throwable (string message) : base (message)
 		{
-			SetHandle (JNIEnv.NewHandle (JNIEnv.FindClass (JNIEnv.JavaNameOf (GetType ()))), JniHandleOwnership.TransferLocalRef);
+			SetHandle (JNIEnv.NewObjectFor (GetType ()), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)

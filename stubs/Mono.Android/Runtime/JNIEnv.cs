@@ -112,6 +112,12 @@ namespace Android.Runtime
 			}
 		}
 
+		// The handle of a Java object made for a new managed object of this type.
+		internal static IntPtr NewObjectFor (Type type)
+		{
+			return NewHandle (FindClass (JavaNameOf (type)));
+		}
+
 		internal static string JavaNameOf (Type type)
 		{
 			for (; type != null; type = type.BaseType) {
@@ -225,13 +231,13 @@ namespace Android.Runtime
 
 		public static IntPtr CreateInstance (Type type, string signature, params JValue[] constructorParameters)
 		{
-			return NewHandle (FindClass (JavaNameOf (type)));
+			return NewObjectFor (type);
 		}
 
 		// Generated.cs passes a JValue* and ContextMap.cs a null, so the pointer form carries an optional parameter.
 		public static unsafe IntPtr CreateInstance (Type type, string signature, JValue* constructorParameters, int unused = 0)
 		{
-			return NewHandle (FindClass (JavaNameOf (type)));
+			return NewObjectFor (type);
 		}
 
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)
@@ -241,7 +247,7 @@ namespace Android.Runtime
 
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters)
 		{
-			return NewHandle (FindClass (JavaNameOf (type)));
+			return NewObjectFor (type);
 		}
 
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters)
