@@ -1,9 +1,10 @@
 // The start (stand-in for Android launching the app): starts the app's MainLauncher activity on the
 // Android stand-in, prints the screen as text after each command and reads commands from standard input:
 //   tap ID | touch ID Y | type ID TEXT | item ID N | dialog positive|negative|neutral | back | wait MS
-//   screen | start ACTIVITY | quit
+//   screen | start ACTIVITY | broadcast ACTION [KEY VALUE]... | quit
 // Every view is laid out as 480 x 500 pixels, so `touch ID Y` (0 <= Y < 500) is a finger at height Y.
-// `item dialog N` picks item N of the open dialog's list.
+// `item dialog N` picks item N of the open dialog's list. `broadcast` hands the app a broadcast intent with
+// string extras, as a device does (`am broadcast -a ACTION --es KEY VALUE`), e.g. a push service's message.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -118,6 +119,15 @@ namespace AndroidHost
 				if (type == null)
 					return "no activity " + words [1];
 				Device.StartActivity (Device.Top, type, new Intent (Device.Top, type), -1);
+				return null;
+			case "broadcast":
+				var intent = new Intent (words [1]);
+				var extras = words.Length > 2 ? words [2].Split (new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries) : new string [0];
+				if (extras.Length % 2 != 0)
+					return "each extra is KEY VALUE";
+				for (var i = 0; i < extras.Length; i += 2)
+					intent.PutExtra (extras [i], extras [i + 1]);
+				Device.SendBroadcast (Device.Top, intent);
 				return null;
 			}
 			if (command == "item" && words [1] == "dialog") {

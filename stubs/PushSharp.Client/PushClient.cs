@@ -1,8 +1,8 @@
 // Stand-in for PushSharp's MonoForAndroid client. Google's push server is not here: registering makes
-// a new registration id and hands it to the app's push receiver and its service, as GCM would; no
-// message ever arrives. The id is kept in the app's "com.google.android.gcm" preferences.
+// a new registration id and broadcasts it to the app's push receiver, as GCM would. Messages and errors
+// arrive only as the broadcasts a device hands the app (the host's `broadcast` command). The receiver
+// hands each intent to its service on another thread. The id is kept in the app's "com.google.android.gcm" preferences.
 using System;
-using System.Linq;
 using System.Threading;
 using Android.Content;
 
@@ -11,18 +11,19 @@ namespace PushSharp.Client
 	public static class PushClient
 	{
 		internal const string RegistrationAction = "com.google.android.c2dm.intent.REGISTRATION";
+		internal const string ReceiveAction = "com.google.android.c2dm.intent.RECEIVE";
 		const string Preferences = "com.google.android.gcm";
 		const string RegistrationIdKey = "regId";
 
 		public static void Register (Context context, params string[] senderIds)
 		{
 			var registrationId = "APA91b" + Guid.NewGuid ().ToString ("N");
-			Deliver (context, new Intent (RegistrationAction).PutExtra ("registration_id", registrationId));
+			context.SendBroadcast (new Intent (RegistrationAction).PutExtra ("registration_id", registrationId));
 		}
 
 		public static void UnRegister (Context context)
 		{
-			Deliver (context, new Intent (RegistrationAction).PutExtra ("unregistered", GetRegistrationId (context)));
+			context.SendBroadcast (new Intent (RegistrationAction).PutExtra ("unregistered", GetRegistrationId (context)));
 		}
 
 		public static string GetRegistrationId (Context context)
@@ -39,32 +40,14 @@ namespace PushSharp.Client
 		{
 			context.GetSharedPreferences (Preferences, FileCreationMode.Private).Edit ().PutString (RegistrationIdKey, registrationId).Commit ();
 		}
-
-		// GCM answers through the app's receiver, on another thread.
-		static void Deliver (Context context, Intent intent)
-		{
-			var receiverType = context.GetType ().Assembly.GetTypes ().First (t => !t.IsAbstract && t.BaseType != null
-				&& t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition () == typeof (PushHandlerBroadcastReceiverBase<>));
-			var receiver = (BroadcastReceiver) Activator.CreateInstance (receiverType);
-			new Thread (() => receiver.OnReceive (context, intent)) { IsBackground = true }.Start ();
-		}
 	}
 
 	public abstract class PushHandlerBroadcastReceiverBase<TIntentService> : BroadcastReceiver where TIntentService : PushHandlerServiceBase
 	{
 		public override void OnReceive (Context context, Intent intent)
 		{
-			if (intent.Action != PushClient.RegistrationAction)
-				return;
 			var service = Activator.CreateInstance<TIntentService> ();
-			var registrationId = intent.GetStringExtra ("registration_id");
-			if (registrationId != null) {
-				PushClient.SetRegistrationId (context, registrationId);
-				service.Registered (context, registrationId);
-			} else {
-				PushClient.SetRegistrationId (context, "");
-				service.UnRegistered (context, intent.GetStringExtra ("unregistered"));
-			}
+			new Thread (() => service.Handle (context, intent)) { IsBackground = true }.Start ();
 		}
 	}
 
@@ -76,15 +59,26 @@ namespace PushSharp.Client
 
 		protected abstract void OnRegistered (Context context, string registrationId);
 		protected abstract void OnUnRegistered (Context context, string registrationId);
+		protected abstract void OnMessage (Context context, Intent intent);
+		protected abstract void OnError (Context context, string errorId);
 
-		internal void Registered (Context context, string registrationId)
+		internal void Handle (Context context, Intent intent)
 		{
-			OnRegistered (context, registrationId);
-		}
-
-		internal void UnRegistered (Context context, string registrationId)
-		{
-			OnUnRegistered (context, registrationId);
+			if (intent.Action == PushClient.ReceiveAction) {
+				OnMessage (context, intent);
+				return;
+			}
+			var error = intent.GetStringExtra ("error");
+			var registrationId = intent.GetStringExtra ("registration_id");
+			if (error != null) {
+				OnError (context, error);
+			} else if (registrationId != null) {
+				PushClient.SetRegistrationId (context, registrationId);
+				OnRegistered (context, registrationId);
+			} else {
+				PushClient.SetRegistrationId (context, "");
+				OnUnRegistered (context, intent.GetStringExtra ("unregistered"));
+			}
 		}
 	}
 }

@@ -148,6 +148,26 @@ namespace PsychoGame.Tests
 			}
 		}
 
+		[Fact]
+		public void APushMessageRefreshesThePlayersAndAPushErrorShowsTheConnectionFailedAlertOnlyOnTheInternetScreen()
+		{
+			using (var server = new GameServerProcess())
+			using (var host = StartApp("Alice"))
+			{
+				host.Do("tap RootView_OptionsLayout_StartButton");
+				host.WaitFor(s => s.Contains("No other players are online right now."));
+				Register(new gs50s(), "Bob");
+				host.Do("broadcast com.google.android.c2dm.intent.RECEIVE");
+				host.WaitFor(s => s.Contains("item 0: \"Bob\""));
+
+				host.Do("broadcast com.google.android.c2dm.intent.REGISTRATION error SERVICE_NOT_AVAILABLE");
+				host.WaitFor(s => s.Contains("dialog title=\"Server not reachable\""));
+				host.Do("dialog negative");
+				host.Do("broadcast com.google.android.c2dm.intent.REGISTRATION error SERVICE_NOT_AVAILABLE");
+				Assert.DoesNotContain("dialog", host.Do("wait 1000") + host.Do("screen"));
+			}
+		}
+
 		// The app with its settings: the internet opponent selected, sound off, this player name.
 		static HostSession StartApp(string playerName)
 		{

@@ -119,6 +119,7 @@ namespace Android.Runtime
 	{
 		static readonly List<Activity> activities = new List<Activity> ();
 		static readonly List<KeyValuePair<BroadcastReceiver, IntentFilter>> receivers = new List<KeyValuePair<BroadcastReceiver, IntentFilter>> ();
+		static List<KeyValuePair<Type, string>> declaredReceivers;   // the manifest's receivers with each action they take
 		static readonly ConcurrentQueue<string> events = new ConcurrentQueue<string> ();
 		static volatile bool killed;
 
@@ -151,6 +152,10 @@ namespace Android.Runtime
 			var manifest = XDocument.Load (Path.Combine (AppDirectory, "AndroidManifest.xml")).Root;
 			PackageName = (string) manifest.Attribute ("package");
 			VersionName = (string) manifest.Attribute (Android.Content.Res.AppResources.AndroidNs + "versionName");
+			var name = Android.Content.Res.AppResources.AndroidNs + "name";
+			declaredReceivers = manifest.Descendants ("receiver").SelectMany (receiver => receiver.Descendants ("action").Select (action =>
+				new KeyValuePair<Type, string> (app.GetTypes ().First (t => string.Equals (t.FullName, (string) receiver.Attribute (name), StringComparison.OrdinalIgnoreCase)),
+					(string) action.Attribute (name)))).ToList ();
 			if (DataDirectory == null)
 				DataDirectory = Environment.GetEnvironmentVariable ("ANDROID_DATA")
 					?? Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData), "AndroidHost", PackageName);
@@ -298,6 +303,8 @@ namespace Android.Runtime
 			List<BroadcastReceiver> matching;
 			lock (Sync)
 				matching = receivers.Where (r => r.Value.Action == intent.Action).Select (r => r.Key).ToList ();
+			// a receiver that the manifest declares is made for each broadcast it takes
+			matching.AddRange (declaredReceivers.Where (r => r.Value == intent.Action).Select (r => (BroadcastReceiver) Activator.CreateInstance (r.Key)));
 			foreach (var receiver in matching)
 				Looper.Post (() => receiver.OnReceive (context, intent));
 		}

@@ -5,7 +5,7 @@ using PushSharp.Client;
 namespace AndroidPsychoGame
 {
 	/// <summary>
-	/// Receives the game's push registrations (GCM, through PushSharp) and hands them to PushHandlerService.
+	/// Receives the game's push registrations and messages (GCM, through PushSharp) and hands them to PushHandlerService.
 	/// </summary>
 	public class PushHandlerBroadcastReceiver : PushHandlerBroadcastReceiverBase<PushHandlerService>
 	{
@@ -14,7 +14,7 @@ namespace AndroidPsychoGame
 	}
 
 	/// <summary>
-	/// Tells the game (PsychoGameActivity.Receiver) about push registrations with the "GCMNotification" broadcast.
+	/// Tells the game (PsychoGameActivity.Receiver) about push registrations, messages and errors with the "GCMNotification" broadcast.
 	/// </summary>
 	public class PushHandlerService : PushHandlerServiceBase
 	{
@@ -30,6 +30,17 @@ namespace AndroidPsychoGame
 		protected override void OnUnRegistered(Context context, string registrationId)
 		{
 			SendNotification(context, "GCMNotificationTypeUnregister", registrationId);
+		}
+
+		// someone wants to play: the game reads the players from the game server
+		protected override void OnMessage(Context context, Intent intent)
+		{
+			SendNotification(context, "GCMNotificationMessage", null);
+		}
+
+		protected override void OnError(Context context, string errorId)
+		{
+			SendNotification(context, "GCMNotificationTypeError", errorId);
 		}
 
 		private static void SendNotification(Context context, string type, string data)
