@@ -67,6 +67,11 @@ namespace Android.OS
 
 		protected abstract Java.Lang.Object DoInBackground (params Java.Lang.Object[] native_parms);
 
+		// Runs on the UI thread instead of the end of the task once it is cancelled.
+		protected virtual void OnCancelled ()
+		{
+		}
+
 		// The Java side calls DoInBackground(Object[]) on a worker thread.
 		internal void Run ()
 		{
@@ -75,7 +80,11 @@ namespace Android.OS
 				try {
 					DoInBackground (new Java.Lang.Object [0]);
 				} finally {
-					Looper.Post (() => status = Status.Finished);
+					Looper.Post (() => {
+						status = Status.Finished;
+						if (cancelled)
+							OnCancelled ();
+					});
 				}
 			}) { IsBackground = true }.Start ();
 		}

@@ -49,6 +49,12 @@ namespace AndroidPsychoGame
 				throw new Java.Lang.InterruptedException ();
 		}
 
+		protected override void OnCancelled ()
+		{
+			controller.StopAnimateWinningPlayers ();
+			controller.StopGameFinishedSound ();
+		}
+
 		protected override void OnProgressUpdate (params GameFinishedSteps[] steps)
 		{
 			switch (steps [0]) {
