@@ -49,6 +49,13 @@ namespace AndroidPsychoGame
 				throw new Java.Lang.InterruptedException ();
 		}
 
+		protected override void OnCancelled ()
+		{
+			base.OnCancelled ();
+			OnProgressUpdate (SetFinishedSteps.Interrupted);
+			OnProgressUpdate (SetFinishedSteps.Finished);
+		}
+
 		protected override void OnProgressUpdate (params SetFinishedSteps[] steps)
 		{
 			switch (steps [0]) {
