@@ -94,6 +94,10 @@ namespace PsychoGame.Tests
 				host.Do("tap myNameButton");
 				host.WaitFor(s => s.Contains("dialog title=\"Name taken\""));
 				server.WaitForLog("Rename Alice to Bob -> NameInUse");
+				host.Do("dialog positive");
+				host.Do("tap playersRefreshButton");
+				host.WaitFor(s => !s.Contains("dialog"));
+				Assert.Contains("item 0: \"Bob\"", host.Screen);
 			}
 		}
 
@@ -124,6 +128,21 @@ namespace PsychoGame.Tests
 				host.Do("tap RootView_OptionsLayout_StartButton");
 				host.WaitFor(s => s.Contains("dialog title=\"Server not reachable\""));
 				Assert.DoesNotContain("InternetConnectionActivity", host.Screen);
+			}
+		}
+
+		[Fact]
+		public void LosingTheServerAfterRegisteringShowsTheConnectionFailedAlertOnce()
+		{
+			using (var server = new GameServerProcess())
+			using (var host = StartApp("Alice"))
+			{
+				host.Do("tap RootView_OptionsLayout_StartButton");
+				host.WaitFor(s => s.Contains("No other players are online right now."));
+				server.Stop();
+				host.WaitFor(s => s.Contains("dialog title=\"Server not reachable\""));
+				host.Do("wait 3000");
+				Assert.Single(host.Do("screen").Split('\n'), l => l.StartsWith("dialog title=\"Server not reachable\""));
 			}
 		}
 

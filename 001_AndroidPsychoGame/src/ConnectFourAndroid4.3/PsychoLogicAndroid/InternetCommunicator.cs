@@ -447,8 +447,12 @@ namespace AndroidPsychoGame
 				}
 				else if (answear == RenameAnswear.NameInUse)
 				{
+					string takenName = home.Name;
+					if (configuration.InternetPlayerName != "")
+						home.Name = configuration.InternetPlayerName;
+
 					connectionActivity.HideConnectingProgressDialog();
-					connectionActivity.ShowHomeNameTaken(home.Name);
+					connectionActivity.ShowHomeNameTaken(takenName);
 				}
 				else
 					HandleConnectionFailed();
@@ -651,7 +655,6 @@ namespace AndroidPsychoGame
 			if (home.Name.Equals(safeName, StringComparison.CurrentCulture) == false)
 			{
 				home.Name = safeName;
-				configuration.InternetPlayerName = home.Name;
 				Rename();
 
 			}
@@ -755,6 +758,8 @@ namespace AndroidPsychoGame
 				}
 				catch (Exception)
 				{
+					connected = false;
+					readMessageHandler.Reset();
 					HandleConnectionFailed();
 				}
 			}
