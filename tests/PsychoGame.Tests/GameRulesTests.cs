@@ -55,6 +55,23 @@ namespace PsychoGame.Tests
 		}
 
 		[Fact]
+		public void BidsEnteredAtTheSameTimeResolveTheContestOnce()
+		{
+			game.PlayerEnteredBid += player =>
+			{
+				if (player == home)
+					friend.EnterBid();
+			};
+			home.AdjustBid(10);
+			friend.AdjustBid(7);
+			home.EnterBid();
+
+			Assert.Equal(1, bidContestsFinished);
+			Assert.Equal(1, home.SetPoints);
+			Assert.Equal(40, home.StakeSum);
+		}
+
+		[Fact]
 		public void EqualBidsWinNothingButArePaid()
 		{
 			Contest(5, 5);

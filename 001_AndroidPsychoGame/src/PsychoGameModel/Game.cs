@@ -34,6 +34,7 @@ namespace PsychoGameModel
 		private bool started;
 		private bool setFinished;
 		private bool finished;
+		private bool bidContestRunning;
 
 		public event Action Started;
 		public event Action SetStarted;
@@ -162,6 +163,7 @@ namespace PsychoGameModel
 					return;
 				newSet = setFinished;
 				setFinished = false;
+				bidContestRunning = true;
 				contestPlayers = players.ToList();
 				if (newSet)
 				{
@@ -223,8 +225,9 @@ namespace PsychoGameModel
 			bool setEnded, gameEnded;
 			lock (sync)
 			{
-				if (finished || !players.Contains(player) || !players.All(p => p.HasEnteredBid))
+				if (finished || !bidContestRunning || !players.Contains(player) || !players.All(p => p.HasEnteredBid))
 					return;
+				bidContestRunning = false;
 				ResolveBidContest(out setEnded, out gameEnded);
 			}
 			Raise(BidContestFinished);
