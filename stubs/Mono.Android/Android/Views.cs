@@ -177,6 +177,12 @@ namespace Android.Views
 		{
 		}
 
+		public bool Post (Action action)
+		{
+			Looper.Post (action);
+			return true;
+		}
+
 		public bool RequestFocus ()
 		{
 			return true;

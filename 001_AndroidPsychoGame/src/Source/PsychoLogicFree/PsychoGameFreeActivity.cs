@@ -187,8 +187,10 @@ namespace AndroidPsychoGame
 		
 		private void HandleClickTimerElapsed (object sender, ElapsedEventArgs e)
 		{
+			Post(() => {
 			if(Pressed && RepeatedClickCallbacks!=null)
 			    RepeatedClickCallbacks(this,EventArgs.Empty);
+			});
 		}
 		
 		public override bool OnTouchEvent (MotionEvent e)
