@@ -34,7 +34,7 @@ namespace Com.Pridavex.Client.Android.Core.Addon {
 
 			if (GetType () != typeof (AndroidImage)) {
 				SetHandle (
-						JNIEnv.CreateInstance (GetType (), "(Landroid/net/Uri;Landroid/content/ContentResolver;)V", new JValue (p0), new JValue (p1)),
+						JNIEnv.StartCreateInstance (GetType (), "(Landroid/net/Uri;Landroid/content/ContentResolver;)V", new JValue (p0), new JValue (p1)),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/net/Uri;Landroid/content/ContentResolver;)V", new JValue (p0), new JValue (p1));
 				return;
